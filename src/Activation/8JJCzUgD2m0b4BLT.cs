@@ -1,0 +1,7 @@
+namespace Activation
+{
+    /// <summary>
+    /// Signature for change notifications; ChangedArgs carries the details.
+    /// </summary>
+    public delegate void ChangedHandler(object sender, ChangedArgs args);
+}

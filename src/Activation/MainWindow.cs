@@ -1,0 +1,155 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Data;
+using System.Windows.Threading;
+namespace Activation
+{
+	[ValueConversion(typeof(bool), typeof(string))]
+	public sealed class BoolToStringConverter : IValueConverter
+	{
+		public BoolToStringConverter()
+		{
+		}
+
+		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+		{
+			// This unboxing cast throws if the bound value is null or not a bool.
+			bool value2 = (bool)value;
+			if (value2)
+			{
+				return StringResources.GetString(3438);
+			}
+			return StringResources.GetString(3471);
+		}
+
+		public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+		{
+			// A non-string value becomes null through the as cast and then goes to the second
+			// branch.
+			string value2 = value as string;
+			if (TextEquality.Call(value2, StringResources.GetString(3471)))
+			{
+				return FeatureFlags.GetValue(320) != 0;
+			}
+			return FeatureFlags.GetValue(324) != 0;
+		}
+	}
+
+	public sealed partial class MainWindow : MahApps.Metro.Controls.MetroWindow
+	{
+		internal static MainViewModel viewModel = MainViewModel.GetInstance();
+
+		private static Action loadedCallback;
+
+		public MainWindow()
+		{
+			// Any exception during construction is swallowed, so a failed step leaves the window
+			// partly set up with no error raised.
+			try
+			{
+				QuotaMeter.Invoke(this);
+				ConnectionLimitSetter.Invoke(AppSettings.DefaultConnectionLimit);
+				InstanceHolder812.Invoke(this, MainWindow.viewModel);
+				LicenseGate.EnsureUserDirectories();
+				MainViewModel2.GetInstance().BindCommands();
+				StartupTasks.Start();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void Help_Click(object sender, RoutedEventArgs e)
+		{
+			InstanceHolder1172.Call(EdgeDetector.Call(sender as Button), FeatureFlags.GetValue(328) != 0);
+			GlyphRenderer.Call(EdgeDetector.Call(sender as Button), sender as Button);
+			PlacementSetter.Call(EdgeDetector.Call(sender as Button), (PlacementMode)FeatureFlags.GetValue(332));
+			NodeGraph.Call(EdgeDetector.Call(sender as Button), FeatureFlags.GetValue(336) != 0);
+		}
+
+		private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+		{
+			bool flag = (byte)FeatureFlags.GetValue(340) != 0;
+			// The loop stops at the first video whose status text matches the resource string, so
+			// only one match is needed to change the flag.
+			IEnumerator<YouViewer.VideoInfoViewModel> enumerator = ZipArchiver.Call(PluginLoader.Call(MainWindow.viewModel));
+			try
+			{
+				while (KeyboardRouter.Call(enumerator))
+				{
+					YouViewer.VideoInfoViewModel current = SharedHolder21.Call(enumerator);
+					if (TextEquality.Call(VideoStatusReader.Call(current), StringResources.GetString(3504)))
+					{
+						flag = (byte)FeatureFlags.GetValue(344) != 0;
+						break;
+					}
+				}
+			}
+			finally
+			{
+				// The enumerator is disposed in the finally block even when the scan exits early
+				// through break.
+				if (enumerator != null)
+				{
+					InstanceHolder1203.Call(enumerator);
+				}
+			}
+			// The first prompt is shown only when the flag still holds after the scan.
+			if (flag)
+			{
+				MessageBoxResult messageBoxResult = InstanceHolder84.Invoke(StringResources.GetString(3527), StringResources.GetString(3759), (MessageBoxButton)FeatureFlags.GetValue(348), (MessageBoxImage)FeatureFlags.GetValue(352));
+				if ((int)messageBoxResult == FeatureFlags.GetValue(356))
+				{
+					// Setting Cancel on the event args keeps the window open, and the return skips
+					// the second prompt and the exit call.
+					InstanceHolder096.Call(e, FeatureFlags.GetValue(360) != 0);
+					return;
+				}
+			}
+			MainViewModel2 mainViewModel = MainViewModel2.GetInstance();
+			// A second prompt appears when InstanceHolder30 reports false for the shared view
+			// model.
+			if (!InstanceHolder30.Call(mainViewModel))
+			{
+				MessageBoxResult messageBoxResult2 = InstanceHolder84.Invoke(StringResources.GetString(3778), StringResources.GetString(3759), (MessageBoxButton)FeatureFlags.GetValue(364), (MessageBoxImage)FeatureFlags.GetValue(368));
+				if ((int)messageBoxResult2 == FeatureFlags.GetValue(372))
+				{
+					InstanceHolder096.Call(e, FeatureFlags.GetValue(376) != 0);
+					return;
+				}
+			}
+			// AppExit.Execute runs only when neither prompt cancelled the close.
+			AppExit.Execute();
+		}
+
+		private static void RunDeferredStartup()
+		{
+			StartupTasks.RunDeferred();
+		}
+
+		private void OnWindowLoaded(object sender, RoutedEventArgs e)
+		{
+			Dispatcher dispatcher = InstanceHolder82.Invoke(this);
+			// The delegate is created once and reused on every later Loaded event.
+			if (MainWindow.loadedCallback == null)
+			{
+				MainWindow.loadedCallback = new Action(MainWindow.RunDeferredStartup);
+			}
+			// The deferred startup is queued on the window's dispatcher at a set priority, so it
+			// runs after loading rather than inside this handler.
+			HashLedger.Call(dispatcher, MainWindow.loadedCallback, (DispatcherPriority)FeatureFlags.GetValue(380), null);
+		}
+
+		private void btnRegisterLicenseClick(object sender, RoutedEventArgs e)
+		{
+			RegistrationWindow registrationWindow = new RegistrationWindow();
+			InstanceHolder137.Call(registrationWindow);
+			// The click is marked handled so it does not bubble to parent elements.
+			EventHandledSetter.Call(e, FeatureFlags.GetValue(384) != 0);
+		}
+	}
+}

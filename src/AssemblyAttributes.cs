@@ -1,0 +1,3 @@
+using global::System.Reflection;
+
+[assembly: AssemblyVersion("5.4.6.6")]
