@@ -4,4 +4,8 @@ namespace Activation
     /// Signature for change notifications; ChangedArgs carries the details.
     /// </summary>
     public delegate void ChangedHandler(object sender, ChangedArgs args);
+
+    public class ChangedArgs : System.EventArgs
+    {
+    }
 }

@@ -16,7 +16,7 @@ namespace Activation
     internal static class LicenseGate
     {
         /// <summary>
-        /// The template arguments come from Constants.Get and AppSettings, so changing either
+        /// The template arguments come from FeatureFlags.GetValue and AppSettings, so changing either
         /// alters how every key is validated online.
         /// </summary>
         static LicenseGate()
@@ -27,7 +27,7 @@ namespace Activation
             daysUsed = 0;
             trialDays = AppSettings.daysFree;
             licenseStore = LicenseState.GetInstance();
-            SoftTemplate = new SoftActivate.Licensing.LicenseTemplate(Constants.Get(112), Constants.Get(116), AppSettings.pk, null, Constants.Get(120), Constants.Get(124), AppSettings.productID.ToString());
+            SoftTemplate = new SoftActivate.Licensing.LicenseTemplate(FeatureFlags.GetValue(112), FeatureFlags.GetValue(116), AppSettings.pk, null, FeatureFlags.GetValue(120), FeatureFlags.GetValue(124), AppSettings.productID.ToString());
         }
 
         internal static SoftActivate.Licensing.LicenseTemplate SoftTemplate
@@ -50,7 +50,7 @@ namespace Activation
             // each of them ends the application.
             if (licenseStore == null || string.IsNullOrEmpty(licenseStore.LicenseKey) || !licenseStore.isLicensed)
             {
-                MessageBox.Show(ResourceStrings.GetString(1) + AppSettings.Version, ResourceStrings.GetString(187), MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                MessageBox.Show(StringResources.GetString(1) + AppSettings.Version, StringResources.GetString(187), MessageBoxButton.OK, MessageBoxImage.Exclamation);
                 AppExit.Exit();
             }
         }
@@ -63,7 +63,7 @@ namespace Activation
             // the days left and never exits.
             if (licenseStore == null || string.IsNullOrEmpty(licenseStore.LicenseKey) || !licenseStore.isLicensed)
             {
-                MessageBox.Show(ResourceStrings.GetString(218) + (trialDays - daysUsed) + ResourceStrings.GetString(356), ResourceStrings.GetString(377), MessageBoxButton.OK, MessageBoxImage.Information);
+                MessageBox.Show(StringResources.GetString(218) + (trialDays - daysUsed) + StringResources.GetString(356), StringResources.GetString(377), MessageBoxButton.OK, MessageBoxImage.Information);
             }
             registrationWindow.Close();
         }
@@ -79,7 +79,7 @@ namespace Activation
                 {
                     // A key was stored but failed online validation. OK exits, and Cancel opens
                     // registration, which also exits unless a valid licence is entered.
-                    if (MessageBox.Show(ResourceStrings.GetString(414), ResourceStrings.GetString(796), MessageBoxButton.OKCancel, MessageBoxImage.Exclamation) == MessageBoxResult.OK)
+                    if (MessageBox.Show(StringResources.GetString(414), StringResources.GetString(796), MessageBoxButton.OKCancel, MessageBoxImage.Exclamation) == MessageBoxResult.OK)
                     {
                         AppExit.Exit();
                     }
@@ -135,7 +135,7 @@ namespace Activation
                     // trialDays still counts as inside the trial.
                     if (daysUsed > trialDays)
                     {
-                        if (MessageBox.Show(ResourceStrings.GetString(849), ResourceStrings.GetString(1125), MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK)
+                        if (MessageBox.Show(StringResources.GetString(849), StringResources.GetString(1125), MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK)
                         {
                             AppExit.Exit();
                         }
@@ -144,14 +144,14 @@ namespace Activation
                             ShowLicenseRequired();
                         }
                     }
-                    else if (MessageBox.Show(ResourceStrings.GetString(1152) + (trialDays - daysUsed) + ResourceStrings.GetString(1221), ResourceStrings.GetString(1493), MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK)
+                    else if (MessageBox.Show(StringResources.GetString(1152) + (trialDays - daysUsed) + StringResources.GetString(1221), StringResources.GetString(1493), MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK)
                     {
                         ShowTrialReminder();
                     }
                 }
                 catch
                 {
-                    MessageBox.Show(ResourceStrings.GetString(1528) + AppSettings.Version, ResourceStrings.GetString(1682), MessageBoxButton.OK, MessageBoxImage.Error);
+                    MessageBox.Show(StringResources.GetString(1528) + AppSettings.Version, StringResources.GetString(1682), MessageBoxButton.OK, MessageBoxImage.Error);
                     AppExit.Exit();
                 }
             }
@@ -215,7 +215,7 @@ namespace Activation
             try
             {
                 LicensingClient licensingClient = new LicensingClient(SoftTemplate, licInfo.LicenseKey, null, licInfo.ActivationKey, licInfo.HardwareId);
-                licensingClient.TimeValidationMethod = (TIME_VALIDATION_METHOD)Constants.Get(64);
+                licensingClient.TimeValidationMethod = (TIME_VALIDATION_METHOD)FeatureFlags.GetValue(64);
                 flag = licensingClient.IsLicenseValid();
             }
             catch (Exception)
@@ -328,7 +328,7 @@ namespace Activation
                 }
                 else
                 {
-                    MessageBox.Show(ResourceStrings.GetString(1709) + AppSettings.Version, ResourceStrings.GetString(1782), MessageBoxButton.OK, MessageBoxImage.Hand);
+                    MessageBox.Show(StringResources.GetString(1709) + AppSettings.Version, StringResources.GetString(1782), MessageBoxButton.OK, MessageBoxImage.Hand);
                 }
             }
             catch (Exception)

@@ -55,7 +55,7 @@ namespace Activation
 				ConnectionLimitSetter.Invoke(AppSettings.DefaultConnectionLimit);
 				InstanceHolder812.Invoke(this, MainWindow.viewModel);
 				LicenseGate.EnsureUserDirectories();
-				MainViewModel2.GetInstance().BindCommands();
+				MainViewModel.GetInstance().BindCommands();
 				StartupTasks.Start();
 			}
 			catch (Exception)
@@ -110,7 +110,7 @@ namespace Activation
 					return;
 				}
 			}
-			MainViewModel2 mainViewModel = MainViewModel2.GetInstance();
+			MainViewModel mainViewModel = MainViewModel.GetInstance();
 			// A second prompt appears when InstanceHolder30 reports false for the shared view
 			// model.
 			if (!InstanceHolder30.Call(mainViewModel))

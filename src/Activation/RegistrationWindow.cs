@@ -5,13 +5,8 @@ using System.Text;
 using System.Windows;
 using YouViewer;
 using System.Text.RegularExpressions;
-using Newtonsoft.Json;
 using System.Diagnostics;
 using System.Net.Mail;
-using Google.Apis.Auth.OAuth2;
-using Google.Apis.YouTube.v3;
-using Google.Apis.Services;
-using Google.Apis.Util.Store;
 namespace Activation
 {
     public sealed partial class RegistrationWindow : MetroWindow
@@ -64,17 +59,17 @@ namespace Activation
             if (vm.licensingClient.IsLicenseValid())
             {
                 YouViewer.LicenseInfo li = new YouViewer.LicenseInfo();
-                li.Name = vm.Name.Trim();
-                li.Email = vm.Email.Trim();
-                li.Company = vm.Company.Trim();
+                li.UserName = vm.UserName.Trim();
+                li.UserEmail = vm.UserEmail.Trim();
+                li.LicenseKey = vm.LicenseKey.Trim();
                 li.ActivationKey = vm.licensingClient.ActivationKey;
                 // The view model keeps the same values that are saved, so the bound UI matches the
                 // stored licence.
                 vm.ActivationKey = vm.licensingClient.ActivationKey;
                 li.HardwareId = vm.licensingClient.HardwareId;
                 vm.HardwareId = vm.licensingClient.HardwareId;
-                li.ExpirationDate = vm.licensingClient.LicenseExpirationDate;
-                vm.ExpirationDate = vm.licensingClient.LicenseExpirationDate;
+                li.LicenseExpirationDate = vm.licensingClient.LicenseExpirationDate;
+                vm.LicenseExpirationDate = vm.licensingClient.LicenseExpirationDate;
                 // The licence is saved before the flag is set, so isLicensed is true only after
                 // the save call returns.
                 LicenseGate.SaveLicense(li);

@@ -14,4 +14,8 @@ namespace Activation
     }
 
     public delegate void StateChangedHandler2(object sender, StateChangedEventArgs args);
+
+    public class StateChangedEventArgs : EventArgs
+    {
+    }
 }

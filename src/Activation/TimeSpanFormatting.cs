@@ -19,20 +19,20 @@ namespace Activation
             string e = "";
             if (b.Hours > 0)
             {
-                e += string.Format(ResourceStrings.GetString(7523), b.Hours);
+                e += string.Format(StringResources.GetString(7523), b.Hours);
                 // Lower parts are always written once a higher part is present, even when zero,
                 // and use the format from resource 7532.
-                e += string.Format(ResourceStrings.GetString(7523), b.Minutes.ToString(ResourceStrings.GetString(7532)));
-                e += string.Format(ResourceStrings.GetString(7537), b.Seconds.ToString(ResourceStrings.GetString(7532)));
+                e += string.Format(StringResources.GetString(7523), b.Minutes.ToString(StringResources.GetString(7532)));
+                e += string.Format(StringResources.GetString(7537), b.Seconds.ToString(StringResources.GetString(7532)));
             }
             else if (b.Minutes > 0)
             {
-                e += string.Format(ResourceStrings.GetString(7523), b.Minutes);
-                e += string.Format(ResourceStrings.GetString(7537), b.Seconds.ToString(ResourceStrings.GetString(7532)));
+                e += string.Format(StringResources.GetString(7523), b.Minutes);
+                e += string.Format(StringResources.GetString(7537), b.Seconds.ToString(StringResources.GetString(7532)));
             }
             else if (b.Seconds > 0)
             {
-                e += string.Format(ResourceStrings.GetString(7537), b.Seconds);
+                e += string.Format(StringResources.GetString(7537), b.Seconds);
             }
             return e;
         }
@@ -46,17 +46,17 @@ namespace Activation
             string e = "";
             if (b.Hours > 0)
             {
-                e += string.Format(ResourceStrings.GetString(7544), b.Hours);
+                e += string.Format(StringResources.GetString(7544), b.Hours);
             }
 
             if (b.Minutes > 0)
             {
-                e += string.Format(ResourceStrings.GetString(7553), b.Minutes);
+                e += string.Format(StringResources.GetString(7553), b.Minutes);
             }
 
             if (b.Seconds > 0)
             {
-                e += string.Format(ResourceStrings.GetString(7562), b.Seconds);
+                e += string.Format(StringResources.GetString(7562), b.Seconds);
             }
             return e;
         }

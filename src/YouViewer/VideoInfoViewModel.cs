@@ -1,0 +1,7 @@
+namespace YouViewer
+{
+	internal sealed class VideoInfoViewModel
+	{
+		public string Status { get; set; }
+	}
+}
