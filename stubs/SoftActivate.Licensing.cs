@@ -67,9 +67,9 @@ namespace SoftActivate.Licensing
 
         public string HardwareId { get; private set; }
 
-        public DateTime LicenseExpirationDate { get; private set; }
+        public DateTime LicenseExpirationDate { get; }
 
-        public LICENSE_STATUS LicenseStatus { get; private set; } = LICENSE_STATUS.LICENSE_STATUS_INVALID;
+        public LICENSE_STATUS LicenseStatus { get; } = LICENSE_STATUS.LICENSE_STATUS_INVALID;
 
         public bool IsLicenseValid()
         {
