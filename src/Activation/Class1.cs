@@ -103,9 +103,6 @@ namespace Activation {
     }
     sealed internal class InstanceHolder30 {
         protected internal static readonly InstanceHolder30 Instance;
-        internal static bool Call(MainViewModel model) {
-            return model.CloseConfirmed;
-        }
     }
     sealed internal class InstanceHolder31 {
         protected internal static readonly InstanceHolder31 Instance;
@@ -294,18 +291,12 @@ namespace Activation {
     sealed internal class InstanceHolder82 {
         internal static readonly InstanceHolder82 SharedInstance;
         protected internal static readonly InstanceHolder82 Instance;
-        internal static System.Windows.Threading.Dispatcher Invoke(MainWindow window) {
-            return window.Dispatcher;
-        }
     }
     sealed internal class InstanceHolder83 {
         internal static readonly InstanceHolder83 SharedInstance;
     }
     sealed internal class InstanceHolder84 {
         internal static readonly InstanceHolder84 SharedInstance;
-        internal static System.Windows.MessageBoxResult Invoke(string text, string caption, System.Windows.MessageBoxButton button, System.Windows.MessageBoxImage image) {
-            return System.Windows.MessageBox.Show(text, caption, button, image);
-        }
     }
     sealed internal class InstanceHolder85 {
         protected internal static readonly InstanceHolder85 Instance;
@@ -474,9 +465,6 @@ namespace Activation {
     }
     sealed internal class InstanceHolder137 {
         protected internal static readonly InstanceHolder137 Instance;
-        internal static void Call(RegistrationWindow window) {
-            window.ShowDialog();
-        }
     }
     sealed internal class InstanceHolder138 {
         protected internal static readonly InstanceHolder138 Instance;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Net;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -31,7 +32,7 @@ namespace Activation
 			// A non-string value becomes null through the as cast and then goes to the second
 			// branch.
 			string value2 = value as string;
-			if (TextEquality.Call(value2, StringResources.GetString(3471)))
+			if (value2 == StringResources.GetString(3471))
 			{
 				return FeatureFlags.GetValue(320) != 0;
 			}
@@ -51,9 +52,9 @@ namespace Activation
 			// partly set up with no error raised.
 			try
 			{
-				QuotaMeter.Invoke(this);
-				ConnectionLimitSetter.Invoke(AppSettings.DefaultConnectionLimit);
-				InstanceHolder812.Invoke(this, MainWindow.viewModel);
+				InitializeComponent();
+				ServicePointManager.DefaultConnectionLimit = AppSettings.DefaultConnectionLimit;
+				DataContext = MainWindow.viewModel;
 				LicenseGate.EnsureUserDirectories();
 				MainViewModel.GetInstance().BindCommands();
 				StartupTasks.Start();
@@ -65,10 +66,10 @@ namespace Activation
 
 		private void Help_Click(object sender, RoutedEventArgs e)
 		{
-			InstanceHolder1172.Call(EdgeDetector.Call(sender as Button), FeatureFlags.GetValue(328) != 0);
-			GlyphRenderer.Call(EdgeDetector.Call(sender as Button), sender as Button);
-			PlacementSetter.Call(EdgeDetector.Call(sender as Button), (PlacementMode)FeatureFlags.GetValue(332));
-			NodeGraph.Call(EdgeDetector.Call(sender as Button), FeatureFlags.GetValue(336) != 0);
+			(sender as Button).ContextMenu.IsEnabled = FeatureFlags.GetValue(328) != 0;
+			(sender as Button).ContextMenu.PlacementTarget = sender as Button;
+			(sender as Button).ContextMenu.Placement = (PlacementMode)FeatureFlags.GetValue(332);
+			(sender as Button).ContextMenu.IsOpen = FeatureFlags.GetValue(336) != 0;
 		}
 
 		private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
@@ -76,13 +77,13 @@ namespace Activation
 			bool flag = (byte)FeatureFlags.GetValue(340) != 0;
 			// The loop stops at the first video whose status text matches the resource string, so
 			// only one match is needed to change the flag.
-			IEnumerator<YouViewer.VideoInfoViewModel> enumerator = ZipArchiver.Call(PluginLoader.Call(MainWindow.viewModel));
+			IEnumerator<YouViewer.VideoInfoViewModel> enumerator = MainWindow.viewModel.Videos.GetEnumerator();
 			try
 			{
-				while (KeyboardRouter.Call(enumerator))
+				while (enumerator.MoveNext())
 				{
-					YouViewer.VideoInfoViewModel current = SharedHolder21.Call(enumerator);
-					if (TextEquality.Call(VideoStatusReader.Call(current), StringResources.GetString(3504)))
+					YouViewer.VideoInfoViewModel current = enumerator.Current;
+					if (current.Status == StringResources.GetString(3504))
 					{
 						flag = (byte)FeatureFlags.GetValue(344) != 0;
 						break;
@@ -95,30 +96,28 @@ namespace Activation
 				// through break.
 				if (enumerator != null)
 				{
-					InstanceHolder1203.Call(enumerator);
+					enumerator.Dispose();
 				}
 			}
 			// The first prompt is shown only when the flag still holds after the scan.
 			if (flag)
 			{
-				MessageBoxResult messageBoxResult = InstanceHolder84.Invoke(StringResources.GetString(3527), StringResources.GetString(3759), (MessageBoxButton)FeatureFlags.GetValue(348), (MessageBoxImage)FeatureFlags.GetValue(352));
+				MessageBoxResult messageBoxResult = MessageBox.Show(StringResources.GetString(3527), StringResources.GetString(3759), (MessageBoxButton)FeatureFlags.GetValue(348), (MessageBoxImage)FeatureFlags.GetValue(352));
 				if ((int)messageBoxResult == FeatureFlags.GetValue(356))
 				{
 					// Setting Cancel on the event args keeps the window open, and the return skips
 					// the second prompt and the exit call.
-					InstanceHolder096.Call(e, FeatureFlags.GetValue(360) != 0);
+					e.Cancel = FeatureFlags.GetValue(360) != 0;
 					return;
 				}
 			}
-			MainViewModel mainViewModel = MainViewModel.GetInstance();
-			// A second prompt appears when InstanceHolder30 reports false for the shared view
-			// model.
-			if (!InstanceHolder30.Call(mainViewModel))
+			// A second prompt appears when the shared view model has not confirmed the close.
+			if (!MainViewModel.GetInstance().CloseConfirmed)
 			{
-				MessageBoxResult messageBoxResult2 = InstanceHolder84.Invoke(StringResources.GetString(3778), StringResources.GetString(3759), (MessageBoxButton)FeatureFlags.GetValue(364), (MessageBoxImage)FeatureFlags.GetValue(368));
+				MessageBoxResult messageBoxResult2 = MessageBox.Show(StringResources.GetString(3778), StringResources.GetString(3759), (MessageBoxButton)FeatureFlags.GetValue(364), (MessageBoxImage)FeatureFlags.GetValue(368));
 				if ((int)messageBoxResult2 == FeatureFlags.GetValue(372))
 				{
-					InstanceHolder096.Call(e, FeatureFlags.GetValue(376) != 0);
+					e.Cancel = FeatureFlags.GetValue(376) != 0;
 					return;
 				}
 			}
@@ -133,7 +132,6 @@ namespace Activation
 
 		private void OnWindowLoaded(object sender, RoutedEventArgs e)
 		{
-			Dispatcher dispatcher = InstanceHolder82.Invoke(this);
 			// The delegate is created once and reused on every later Loaded event.
 			if (MainWindow.loadedCallback == null)
 			{
@@ -141,15 +139,15 @@ namespace Activation
 			}
 			// The deferred startup is queued on the window's dispatcher at a set priority, so it
 			// runs after loading rather than inside this handler.
-			HashLedger.Call(dispatcher, MainWindow.loadedCallback, (DispatcherPriority)FeatureFlags.GetValue(380), null);
+			Dispatcher.BeginInvoke(MainWindow.loadedCallback, (DispatcherPriority)FeatureFlags.GetValue(380), null);
 		}
 
 		private void btnRegisterLicenseClick(object sender, RoutedEventArgs e)
 		{
 			RegistrationWindow registrationWindow = new RegistrationWindow();
-			InstanceHolder137.Call(registrationWindow);
+			registrationWindow.ShowDialog();
 			// The click is marked handled so it does not bubble to parent elements.
-			EventHandledSetter.Call(e, FeatureFlags.GetValue(384) != 0);
+			e.Handled = FeatureFlags.GetValue(384) != 0;
 		}
 	}
 }
