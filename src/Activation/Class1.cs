@@ -321,9 +321,6 @@ namespace Activation {
     }
     sealed internal class InstanceHolder92 {
         protected internal static readonly InstanceHolder92 Instance;
-        internal static void Call(YouViewer.LicenseInfo licenseInfo, string userEmail) {
-            licenseInfo.UserEmail = userEmail;
-        }
     }
     sealed internal class InstanceHolder93 {
         internal static readonly InstanceHolder93 SharedInstance;

@@ -1,5 +1,6 @@
 using SoftActivate.Licensing;
 using System;
+using System.Diagnostics;
 namespace Activation
 {
 	public sealed class LicenseState : ObservableObject
@@ -137,7 +138,7 @@ namespace Activation
 
 		private void Navigate(object parameter)
 		{
-			LinkLauncher.Invoke(parameter as string);
+			Process.Start(parameter as string);
 		}
 
 		/// <summary>
@@ -155,22 +156,21 @@ namespace Activation
 
 		internal YouViewer.LicenseInfo BuildLicenseInfo()
 		{
-			YouViewer.LicenseInfo licenseInfo = InstanceHolder033.Invoke();
-			// A licence record is built only when name, email, company and the fourth field are
-			// all non-empty by InstanceHolder097's test; otherwise the result is null.
-			if (!InstanceHolder097.Invoke(LicenseNameReader.Invoke(this)) && !InstanceHolder097.Invoke(LicenseEmailReader.Invoke(this)) && !InstanceHolder097.Invoke(LicenseCompanyReader.Invoke(this)) && !InstanceHolder097.Invoke(InstanceHolder502.Invoke(this)))
+			YouViewer.LicenseInfo licenseInfo = new YouViewer.LicenseInfo();
+			// A licence record is built only when name, email, key and hardware id are all
+			// non-empty; otherwise the result is null.
+			if (!string.IsNullOrEmpty(UserName) && !string.IsNullOrEmpty(UserEmail) && !string.IsNullOrEmpty(LicenseKey) && !string.IsNullOrEmpty(HardwareId))
 			{
-				// The date-like field is checked separately, so a record missing it also yields
+				// The activation key is checked separately, so a record missing it also yields
 				// null, and callers must handle that.
-				if (!InstanceHolder097.Invoke(ModelBinder.Invoke(this)))
+				if (!string.IsNullOrEmpty(ActivationKey))
 				{
-					LicenseFieldReader.Invoke(this);
-					SharedHolder34.Call(licenseInfo, LicenseNameReader.Invoke(this));
-					InstanceHolder92.Call(licenseInfo, LicenseEmailReader.Invoke(this));
-					AnimationClock.Call(licenseInfo, LicenseCompanyReader.Invoke(this));
-					InstanceHolder049.Call(licenseInfo, InstanceHolder502.Invoke(this));
-					LicenseDateSetter.Call(licenseInfo, ModelBinder.Invoke(this));
-					InstanceHolder025.Call(licenseInfo, LicenseFieldReader.Invoke(this));
+					licenseInfo.UserName = UserName;
+					licenseInfo.UserEmail = UserEmail;
+					licenseInfo.LicenseKey = LicenseKey;
+					licenseInfo.HardwareId = HardwareId;
+					licenseInfo.ActivationKey = ActivationKey;
+					licenseInfo.LicenseExpirationDate = LicenseExpirationDate;
 					// The record is returned only after all six fields have been copied onto it.
 					return licenseInfo;
 				}

@@ -15,7 +15,7 @@ namespace Activation
 			// The null check skips raising the event when nothing is subscribed.
 			if (PropertyChanged != null)
 			{
-				UnitConverter.Call(PropertyChanged, this, DataRouter.Invoke(propertyName));
+				PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 		}
 	}
