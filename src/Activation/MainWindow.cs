@@ -19,8 +19,7 @@ namespace Activation
 		public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
 		{
 			// This unboxing cast throws if the bound value is null or not a bool.
-			bool value2 = (bool)value;
-			if (value2)
+			if ((bool)value)
 			{
 				return StringResources.GetString(3438);
 			}
@@ -31,8 +30,7 @@ namespace Activation
 		{
 			// A non-string value becomes null through the as cast and then goes to the second
 			// branch.
-			string value2 = value as string;
-			if (value2 == StringResources.GetString(3471))
+			if (value as string == StringResources.GetString(3471))
 			{
 				return FeatureFlags.GetValue(320) != 0;
 			}
