@@ -72,9 +72,9 @@ namespace Activation
 
 		private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			bool flag = (byte)FeatureFlags.GetValue(340) != 0;
+			bool showPrompt = (byte)FeatureFlags.GetValue(340) != 0;
 			// The loop stops at the first video whose status text matches the resource string, so
-			// only one match is needed to change the flag.
+			// only one match is needed to change showPrompt.
 			IEnumerator<YouViewer.VideoInfoViewModel> enumerator = MainWindow.viewModel.Videos.GetEnumerator();
 			try
 			{
@@ -83,7 +83,7 @@ namespace Activation
 					YouViewer.VideoInfoViewModel current = enumerator.Current;
 					if (current.Status == StringResources.GetString(3504))
 					{
-						flag = (byte)FeatureFlags.GetValue(344) != 0;
+						showPrompt = (byte)FeatureFlags.GetValue(344) != 0;
 						break;
 					}
 				}
@@ -97,8 +97,8 @@ namespace Activation
 					enumerator.Dispose();
 				}
 			}
-			// The first prompt is shown only when the flag still holds after the scan.
-			if (flag)
+			// The first prompt is shown only when showPrompt still holds after the scan.
+			if (showPrompt)
 			{
 				MessageBoxResult messageBoxResult = MessageBox.Show(StringResources.GetString(3527), StringResources.GetString(3759), (MessageBoxButton)FeatureFlags.GetValue(348), (MessageBoxImage)FeatureFlags.GetValue(352));
 				if ((int)messageBoxResult == FeatureFlags.GetValue(356))
